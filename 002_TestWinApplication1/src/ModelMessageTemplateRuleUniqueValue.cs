@@ -1,0 +1,138 @@
+using System.ComponentModel;
+using DevExpress.ExpressApp.Model.Core;
+using DevExpress.ExpressApp.Validation;
+
+
+public class ModelMessageTemplateRuleUniqueValue : ModelNode, IModelMessageTemplateRuleUniqueValue {
+    
+    
+    [global::System.ComponentModel.DefaultValueAttribute(@"There is an object with the same value specified for ""{TargetPropertyName}"". ""{TargetPropertyName}"" values must be unique.")]
+    [global::System.ComponentModel.LocalizableAttribute(true)]
+    [Description("Specifies the text that will be displayed in the Validation Error window when the Validation Rule is broken.")]
+    [Category("格式")]
+    public string MessageTemplateMustBeUnique {
+        get {
+            return ((string)(this.GetValue<string>("MessageTemplateMustBeUnique")));
+        }
+        set {
+            this.SetValue<string>("MessageTemplateMustBeUnique", value);
+        }
+    }
+    
+    [global::System.ComponentModel.DefaultValueAttribute("The following objects are found: ")]
+    [global::System.ComponentModel.LocalizableAttribute(true)]
+    [Description("Specifies the text that is displayed before the list of found objects (see RuleSearchObjectProperties.FoundObjectMessageFormat).")]
+    [Category("格式")]
+    public string MessageTemplateFoundObjects {
+        get {
+            return ((string)(this.GetValue<string>("MessageTemplateFoundObjects")));
+        }
+        set {
+            this.SetValue<string>("MessageTemplateFoundObjects", value);
+        }
+    }
+    
+    [global::System.ComponentModel.DefaultValueAttribute("The \"{Id}\" rule was not checked because the target is not an element of the \"{Targe" +
+        "tCollectionOwnerType}.{TargetCollectionPropertyName}\" collection.")]
+    [global::System.ComponentModel.LocalizableAttribute(true)]
+    [Description("Specifies the message displayed when the Validation Rule was not checked because a validated object is not an element of the target collection.")]
+    [Category("格式")]
+    public string MessageTemplateTargetDoesNotSatisfyCollectionCriteria {
+        get {
+            return ((string)(this.GetValue<string>("MessageTemplateTargetDoesNotSatisfyCollectionCriteria")));
+        }
+        set {
+            this.SetValue<string>("MessageTemplateTargetDoesNotSatisfyCollectionCriteria", value);
+        }
+    }
+    
+    [global::System.ComponentModel.DefaultValueAttribute("(For the \"{TargetCollectionOwnerType}.{TargetCollectionPropertyName}\" collection el" +
+        "ements).")]
+    [global::System.ComponentModel.LocalizableAttribute(true)]
+    [Description("Specifies the additional text that will be displayed in the Validation Error window when the Validation Rule applied to a collection property is broken.")]
+    [Category("格式")]
+    public string MessageTemplateCollectionValidationMessageSuffix {
+        get {
+            return ((string)(this.GetValue<string>("MessageTemplateCollectionValidationMessageSuffix")));
+        }
+        set {
+            this.SetValue<string>("MessageTemplateCollectionValidationMessageSuffix", value);
+        }
+    }
+    
+    [global::System.ComponentModel.DefaultValueAttribute("The \"{Id}\" rule was not checked because the target properties are not specified.")]
+    [global::System.ComponentModel.LocalizableAttribute(true)]
+    [Description("Specifies the template for the message displayed when the Validation Rule was not checked because the target properties are not specified.")]
+    [Category("格式")]
+    public string MessageTemplateSkipNullOrEmptyValues {
+        get {
+            return ((string)(this.GetValue<string>("MessageTemplateSkipNullOrEmptyValues")));
+        }
+        set {
+            this.SetValue<string>("MessageTemplateSkipNullOrEmptyValues", value);
+        }
+    }
+    
+    [global::System.ComponentModel.DefaultValueAttribute("The \"{Id}\" rule was not checked because the target object does not satisfy rule\'" +
+        "s target criteria.")]
+    [global::System.ComponentModel.LocalizableAttribute(true)]
+    [Description("Specifies the template for the message displayed when the Validation Rule was not checked because the criteria specified by the RuleBaseProperties.TargetCriteria property is not satisfied by the validated object.")]
+    [Category("格式")]
+    public string MessageTemplateTargetDoesNotSatisfyTargetCriteria {
+        get {
+            return ((string)(this.GetValue<string>("MessageTemplateTargetDoesNotSatisfyTargetCriteria")));
+        }
+        set {
+            this.SetValue<string>("MessageTemplateTargetDoesNotSatisfyTargetCriteria", value);
+        }
+    }
+    
+    public ModelMessageTemplateRuleUniqueValue(ModelNodeInfo nodeInfo, string nodeId) : 
+            base(nodeInfo, nodeId) {
+    }
+    
+    
+    public static ModelNode ModelMessageTemplateRuleUniqueValue_CreateNode(ModelNodeInfo nodeInfo, string nodeId) {
+        return new ModelMessageTemplateRuleUniqueValue(nodeInfo, nodeId);
+    }
+    
+    public string GetMessageTemplateFoundObjectsCalculator() {
+        return ((IModelValidationdDefaultErrorMessageTemplatesExtender)(((DevExpress.ExpressApp.Validation.IModelApplicationValidation)(Root)).Validation.ErrorMessageTemplates)).RuleSearchObject.MessageTemplateFoundObjects;
+    }
+    
+    public static object GetStaticMessageTemplateFoundObjectsCalculator(ModelNode node) {
+        return ((ModelMessageTemplateRuleUniqueValue)(node)).GetMessageTemplateFoundObjectsCalculator();
+    }
+    
+    public string GetMessageTemplateTargetDoesNotSatisfyCollectionCriteriaCalculator() {
+        return ((IModelValidationdDefaultErrorMessageTemplatesExtender)(((DevExpress.ExpressApp.Validation.IModelApplicationValidation)(Root)).Validation.ErrorMessageTemplates)).RuleCollectionProperty.MessageTemplateTargetDoesNotSatisfyCollectionCriteria;
+    }
+    
+    public static object GetStaticMessageTemplateTargetDoesNotSatisfyCollectionCriteriaCalculator(ModelNode node) {
+        return ((ModelMessageTemplateRuleUniqueValue)(node)).GetMessageTemplateTargetDoesNotSatisfyCollectionCriteriaCalculator();
+    }
+    
+    public string GetMessageTemplateCollectionValidationMessageSuffixCalculator() {
+        return ((IModelValidationdDefaultErrorMessageTemplatesExtender)(((DevExpress.ExpressApp.Validation.IModelApplicationValidation)(Root)).Validation.ErrorMessageTemplates)).RuleCollectionProperty.MessageTemplateCollectionValidationMessageSuffix;
+    }
+    
+    public static object GetStaticMessageTemplateCollectionValidationMessageSuffixCalculator(ModelNode node) {
+        return ((ModelMessageTemplateRuleUniqueValue)(node)).GetMessageTemplateCollectionValidationMessageSuffixCalculator();
+    }
+    
+    public string GetMessageTemplateSkipNullOrEmptyValuesCalculator() {
+        return ((IModelValidationdDefaultErrorMessageTemplatesExtender)(((DevExpress.ExpressApp.Validation.IModelApplicationValidation)(Root)).Validation.ErrorMessageTemplates)).RuleBase.MessageTemplateSkipNullOrEmptyValues;
+    }
+    
+    public static object GetStaticMessageTemplateSkipNullOrEmptyValuesCalculator(ModelNode node) {
+        return ((ModelMessageTemplateRuleUniqueValue)(node)).GetMessageTemplateSkipNullOrEmptyValuesCalculator();
+    }
+    
+    public string GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaCalculator() {
+        return ((IModelValidationdDefaultErrorMessageTemplatesExtender)(((DevExpress.ExpressApp.Validation.IModelApplicationValidation)(Root)).Validation.ErrorMessageTemplates)).RuleBase.MessageTemplateTargetDoesNotSatisfyTargetCriteria;
+    }
+    
+    public static object GetStaticMessageTemplateTargetDoesNotSatisfyTargetCriteriaCalculator(ModelNode node) {
+        return ((ModelMessageTemplateRuleUniqueValue)(node)).GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaCalculator();
+    }
+}

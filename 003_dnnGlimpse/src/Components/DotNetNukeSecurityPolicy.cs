@@ -1,0 +1,16 @@
+using DotNetNuke.Entities.Users;
+using Glimpse.Core.Extensibility;
+
+namespace DotNetNuke.Modules.dnnGlimpse.Components {
+    public class DotNetNukeSecurityPolicy : IRuntimePolicy {
+        public RuntimePolicy Execute(IRuntimePolicyContext policyContext) {
+            var currentUser = UserController.GetCurrentUserInfo();
+            var result = currentUser.IsSuperUser ? RuntimePolicy.On : RuntimePolicy.Off;
+            return result;
+        }
+
+        public RuntimeEvent ExecuteOn {
+            get { return RuntimeEvent.ExecuteResource; }
+        }
+    }
+}
