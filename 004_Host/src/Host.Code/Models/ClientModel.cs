@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
-using Excel;
+using ExcelDataReader;
 using System.Data.OleDb;
 using System.Web;
 using Host.Security;
@@ -140,8 +140,8 @@ namespace Host.Models {
                     modifyClient.PostalAddress = c.PostalAddress;
                     data.SaveChanges ();
                 }
-            } catch (Exception e) {
-                ExceptionHelper.CreateException(ExceptionType.ClientExists, e.Message, (int) ExceptionType.ClientExists);
+            } catch (System.Exception e) {
+                ExceptionHelper.CreateException((int) ExceptionType.ClientExists, e.Message, (int) ExceptionType.ClientExists);
             }
 
         }

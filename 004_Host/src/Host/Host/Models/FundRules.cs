@@ -39,7 +39,7 @@ namespace Host.Models
                     dataContext.SaveChanges();
                 }
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 ExceptionHelper.CreateException(0, ex.Message,99);
             }
@@ -56,7 +56,7 @@ namespace Host.Models
                         .ToList();
                 }
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 ExceptionHelper.CreateException(0, ex.Message, 99);
                 return null;
@@ -100,7 +100,7 @@ namespace Host.Models
                     dataContext.SaveChanges();
                 }
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 ExceptionHelper.CreateException(0, ex.Message,99);
             }
@@ -117,7 +117,7 @@ namespace Host.Models
                         .ToList();
                 }
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 ExceptionHelper.CreateException(0, ex.Message, 99);
                 return null;

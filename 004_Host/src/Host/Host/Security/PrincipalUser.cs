@@ -12,7 +12,7 @@ namespace Host.Security
         {
             if (HttpContext.Current.Session["User"] == null)
                 HttpContext.Current.Session["User"] = user;
-            HttpContext.Current.Session["User"] = user;
+            HttpContext.Current.Session["User"] = Membership.GetUser(user);
         }
        
         public static MembershipUser LoggedInUser

@@ -7,7 +7,7 @@ using System.Web.Security;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Data.Objects;
-using Excel;
+using ExcelDataReader;
 using System.IO;
 
 
@@ -165,7 +165,7 @@ namespace Host.Models
                                 int rowIndicator = i;
                                 int entity = (from m in dc.Member where m.MemberNo == table.Rows[rowIndicator][0].ToString() select m.MemberId).SingleOrDefault();
                                 DataRow row = table.Rows[rowIndicator];
-                                dc.MemberClaim.AddObject(new MemberClaim { ClaimNo = row[1].ToString(), ClaimTypeId = row[2].ToString(), NotificationDate = row[(int)ClaimColumns.DateNotified].ToString().Trim() == "" ? default(DateTime?) : Convert.ToDateTime(row[(int)ClaimColumns.DateNotified].ToString().Trim()), ExitDate = row[(int)ClaimColumns.ExitDate].ToString().Trim() == "" ? default(DateTime?) : Convert.ToDateTime(row[(int)ClaimColumns.ExitDate].ToString().Trim()), ClaimPaymentStatusId = row[(int)ClaimColumns.ClaimPaymentStatus].ToString(), TotalPaidAmount = row[(int)ClaimColumns.TotalAmountPaid].ToString().Trim() == "" ? default(decimal?) : Convert.ToDecimal(row[(int)ClaimColumns.TotalAmountPaid].ToString().Trim()), TotalOutstandingAmount = row[(int)ClaimColumns.TotalOutstandingAmount].ToString().Trim() == "" ? default(decimal?) : Convert.ToDecimal(row[(int)ClaimColumns.TotalOutstandingAmount].ToString().Trim()), LastSuccessfulPayDate = row[(int)ClaimColumns.LastSuccessFulPaymentData].ToString().Trim() == "" ? default(DateTime?) : Convert.ToDateTime(row[(int)ClaimColumns.LastSuccessFulPaymentData].ToString().Trim()),
+                                dc.MemberClaim.AddObject(new MemberClaim { MemberId = entity, ClaimNo = row[1].ToString(), ClaimTypeId = row[2].ToString(), NotificationDate = row[(int)ClaimColumns.DateNotified].ToString().Trim() == "" ? default(DateTime?) : Convert.ToDateTime(row[(int)ClaimColumns.DateNotified].ToString().Trim()), ExitDate = row[(int)ClaimColumns.ExitDate].ToString().Trim() == "" ? default(DateTime?) : Convert.ToDateTime(row[(int)ClaimColumns.ExitDate].ToString().Trim()), ClaimPaymentStatusId = row[(int)ClaimColumns.ClaimPaymentStatus].ToString(), TotalPaidAmount = row[(int)ClaimColumns.TotalAmountPaid].ToString().Trim() == "" ? default(decimal?) : Convert.ToDecimal(row[(int)ClaimColumns.TotalAmountPaid].ToString().Trim()), TotalOutstandingAmount = row[(int)ClaimColumns.TotalOutstandingAmount].ToString().Trim() == "" ? default(decimal?) : Convert.ToDecimal(row[(int)ClaimColumns.TotalOutstandingAmount].ToString().Trim()), LastSuccessfulPayDate = row[(int)ClaimColumns.LastSuccessFulPaymentData].ToString().Trim() == "" ? default(DateTime?) : Convert.ToDateTime(row[(int)ClaimColumns.LastSuccessFulPaymentData].ToString().Trim()),
                                     EffectivePeriod = model.EffectivePeriod, Validated = true, IsValid = true,
                                     DateCreated = DateTime.Now, CreatedBy = user.Email });
                                 dc.SaveChanges();

@@ -69,7 +69,7 @@ namespace Host.Models
                         break;
                 }
             }
-            catch (Exception e)
+            catch (System.Exception e)
             {
                 ExceptionHelper.CreateException(0, e.Message, importTypeId);
             }

@@ -1,0 +1,7 @@
+namespace Host.Models
+{
+    /// <summary>A claim row of an imported file, as ExceptionHelper.ValidateClaims takes them.</summary>
+    public class ClaimImportModel
+    {
+    }
+}
