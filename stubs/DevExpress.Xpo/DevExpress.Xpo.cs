@@ -63,13 +63,7 @@ namespace DevExpress.Xpo
     {
         public CustomAttribute(string name, string value)
         {
-            Name = name;
-            Value = value;
         }
-
-        public string Name { get; private set; }
-
-        public string Value { get; private set; }
     }
 
     /// <summary>Joins a reference and a collection (or two collections) that carry the same name.</summary>

@@ -14,9 +14,13 @@ namespace System.Data.Objects.DataClasses
         {
         }
 
+        /// <summary>Whether a scalar property changed since the entity was read or saved.</summary>
+        internal bool Changed { get; set; }
+
         /// <summary>Called after a scalar property changed: the next SaveChanges writes it.</summary>
-        protected virtual void ReportPropertyChanged(string property)
+        protected void ReportPropertyChanged(string property)
         {
+            this.Changed = true;
         }
 
         protected static T SetValidValue<T>(T value)
@@ -59,17 +63,9 @@ namespace System.Data.Objects.DataClasses
     {
         private RelationshipManager relationships;
 
-        /// <summary>Whether a scalar property changed since the entity was read or saved.</summary>
-        internal bool Changed { get; set; }
-
         RelationshipManager IEntityWithRelationships.RelationshipManager
         {
             get { return this.relationships ?? (this.relationships = new RelationshipManager()); }
-        }
-
-        protected override void ReportPropertyChanged(string property)
-        {
-            this.Changed = true;
         }
     }
 

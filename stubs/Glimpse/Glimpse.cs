@@ -38,14 +38,7 @@ namespace Glimpse.Core.Extensibility
     }
 
     /// <summary>A tab of the Glimpse client.</summary>
-    public interface ITab
-    {
-        string Name { get; }
-
-        object GetData(ITabContext context);
-    }
-
-    public abstract class TabBase : ITab
+    public abstract class TabBase
     {
         public abstract string Name { get; }
 
