@@ -58,6 +58,7 @@ namespace TestWinApplication1.Example
             options.CaptionLocation = Locations.Top;
             options.CaptionHorizontalAlignment = HorzAlignment.Near;
             options.CaptionWordWrap = WordWrap.Wrap;
+            ((ModelNode)options).SetValue("ItemToItemVerticalDistance", 8);
             Console.WriteLine("after setting Options.LayoutManagerOptions:");
             PrintLayout(detailView);
         }
@@ -71,8 +72,8 @@ namespace TestWinApplication1.Example
 
         private static void PrintLayout(ModelDetailView view)
         {
-            Console.WriteLine("detail view {0}: EnableCaptionColon={1} CaptionLocation={2} CaptionHorizontalAlignment={3} CaptionWordWrap={4} ObjectCaptionFormat={5}",
-                view.Id, view.EnableCaptionColon, view.CaptionLocation, view.CaptionHorizontalAlignment, view.CaptionWordWrap, view.ObjectCaptionFormat);
+            Console.WriteLine("detail view {0}: EnableCaptionColon={1} CaptionLocation={2} CaptionHorizontalAlignment={3} CaptionWordWrap={4} ObjectCaptionFormat={5} ItemToItemVerticalDistance={6}",
+                view.Id, view.EnableCaptionColon, view.CaptionLocation, view.CaptionHorizontalAlignment, view.CaptionWordWrap, view.ObjectCaptionFormat, view.ItemToItemVerticalDistance);
         }
     }
 }

@@ -186,8 +186,10 @@ namespace TestWinApplication1.Tests
             var view = AddDetailView(contact);
             Assert.True(view.EnableCaptionColon);
             Assert.Equal(Locations.Default, view.CaptionLocation);
+            Assert.Equal(4, view.ItemToItemVerticalDistance);
 
             IModelLayoutManagerOptions options = application.Options.LayoutManagerOptions;
+            ((ModelNode)options).SetValue("ItemToItemVerticalDistance", 8);
             options.EnableCaptionColon = false;
             options.CaptionLocation = Locations.Top;
             options.CaptionHorizontalAlignment = HorzAlignment.Near;
@@ -196,6 +198,7 @@ namespace TestWinApplication1.Tests
             Assert.Equal(Locations.Top, view.CaptionLocation);
             Assert.Equal(HorzAlignment.Near, view.CaptionHorizontalAlignment);
             Assert.Equal(WordWrap.Wrap, view.CaptionWordWrap);
+            Assert.Equal(8, view.ItemToItemVerticalDistance);
             Assert.Equal("{0:Name}", view.ObjectCaptionFormat);
             Assert.Equal("BO_Contact", view.ImageName);
 

@@ -1,6 +1,7 @@
 // Stand-in for the DevExpress XAF domain-logic classes that the generated node classes' calculators and setters forward to.
 // Plain stand-ins that give the default of their type, but where the model's own calculators need the result
-// (a member view item's member, a class's members, a rule's name, values set through a logic setter).
+// (a member view item's member, a class's members, a rule's name, values set through a logic setter,
+// a detail view's layout settings from the application's layout options).
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -77,16 +78,21 @@ namespace DevExpress.ExpressApp.Model.DomainLogics {
         public static IModelObjectView Get_AsObjectView(IModelView node) { return default(IModelObjectView); }
     }
     public static class WinLayoutManagerDetailViewOptionsLogic {
-        public static bool Get_CustomizationEnabled(IModelWinLayoutManagerDetailViewOptions node) { return default(bool); }
-        public static int Get_ItemToItemVerticalDistance(IModelWinLayoutManagerDetailViewOptions node) { return default(int); }
-        public static int Get_ItemToItemHorizontalDistance(IModelWinLayoutManagerDetailViewOptions node) { return default(int); }
-        public static int Get_ItemToBorderVerticalDistance(IModelWinLayoutManagerDetailViewOptions node) { return default(int); }
-        public static int Get_ItemToBorderHorizontalDistance(IModelWinLayoutManagerDetailViewOptions node) { return default(int); }
-        public static int Get_InvisibleGroupVerticalDistance(IModelWinLayoutManagerDetailViewOptions node) { return default(int); }
-        public static int Get_ItemToTabBorderDistance(IModelWinLayoutManagerDetailViewOptions node) { return default(int); }
-        public static int Get_TextToControlDistance(IModelWinLayoutManagerDetailViewOptions node) { return default(int); }
-        public static TextAlignModeItem Get_TextAlignModeItem(IModelWinLayoutManagerDetailViewOptions node) { return default(TextAlignModeItem); }
-        public static TextAlignModeGroup Get_TextAlignModeGroup(IModelWinLayoutManagerDetailViewOptions node) { return default(TextAlignModeGroup); }
+        /// <summary>The setting of that name on the application's layout options; the type's default when there are none.</summary>
+        private static T FromOptions<T>(IModelWinLayoutManagerDetailViewOptions node, string name) {
+            ModelNode options = (ModelNode)((ModelNode)node).Application.Options.LayoutManagerOptions;
+            return options == null ? default(T) : options.GetValue<T>(name);
+        }
+        public static bool Get_CustomizationEnabled(IModelWinLayoutManagerDetailViewOptions node) { return FromOptions<bool>(node, "CustomizationEnabled"); }
+        public static int Get_ItemToItemVerticalDistance(IModelWinLayoutManagerDetailViewOptions node) { return FromOptions<int>(node, "ItemToItemVerticalDistance"); }
+        public static int Get_ItemToItemHorizontalDistance(IModelWinLayoutManagerDetailViewOptions node) { return FromOptions<int>(node, "ItemToItemHorizontalDistance"); }
+        public static int Get_ItemToBorderVerticalDistance(IModelWinLayoutManagerDetailViewOptions node) { return FromOptions<int>(node, "ItemToBorderVerticalDistance"); }
+        public static int Get_ItemToBorderHorizontalDistance(IModelWinLayoutManagerDetailViewOptions node) { return FromOptions<int>(node, "ItemToBorderHorizontalDistance"); }
+        public static int Get_InvisibleGroupVerticalDistance(IModelWinLayoutManagerDetailViewOptions node) { return FromOptions<int>(node, "InvisibleGroupVerticalDistance"); }
+        public static int Get_ItemToTabBorderDistance(IModelWinLayoutManagerDetailViewOptions node) { return FromOptions<int>(node, "ItemToTabBorderDistance"); }
+        public static int Get_TextToControlDistance(IModelWinLayoutManagerDetailViewOptions node) { return FromOptions<int>(node, "TextToControlDistance"); }
+        public static TextAlignModeItem Get_TextAlignModeItem(IModelWinLayoutManagerDetailViewOptions node) { return FromOptions<TextAlignModeItem>(node, "TextAlignModeItem"); }
+        public static TextAlignModeGroup Get_TextAlignModeGroup(IModelWinLayoutManagerDetailViewOptions node) { return FromOptions<TextAlignModeGroup>(node, "TextAlignModeGroup"); }
     }
     public static class ModelActionsLogic {
         public static void AfterConstruction(IModelActions node) {}

@@ -78,7 +78,9 @@ namespace DevExpress.ExpressApp.Model.Core {
             get {
                 ModelNode child;
                 if(!children.TryGetValue(name, out child)) {
-                    PropertyInfo property = GetType().GetProperty(name);
+                    // Only the node class's properties that hold model nodes are children; any other name is a list item's Id.
+                    PropertyInfo property = GetType().GetProperties().FirstOrDefault(candidate => candidate.Name == name
+                        && candidate.DeclaringType != typeof(ModelNode) && typeof(IModelNode).IsAssignableFrom(candidate.PropertyType));
                     child = property == null ? nodes.FirstOrDefault(node => node.Id == name) : CreateChild(property.PropertyType, name);
                     if(property != null) {
                         children.Add(name, child);
