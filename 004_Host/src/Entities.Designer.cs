@@ -631,7 +631,7 @@ namespace Host.Models {
 
         public IEnumerable<FundAnswerSheet> GetForFund(int fundId)
         {
-            return new Data().FundAnswerSheet.Where(i => i.FundId == fundId).Select(x => new FundAnswerSheet { QuestionId = x.QuestionId, Answer = x.AnswerValue}).ToList();
+            return new Data().FundAnswerSheet.Where(i => i.FundId == fundId).AsEnumerable().Select(x => new FundAnswerSheet { QuestionId = x.QuestionId, Answer = x.AnswerValue}).ToList();
         }
     }
 }
