@@ -91,6 +91,32 @@ namespace Host.Tests
         });
 
         [Fact]
+        public void ProcessFileComparesAColumnNotAnsweredFromAListWithTheEarlierUploadOnlyWhereThereIsOne() => InSite.Run(() =>
+        {
+            Seed.Upload();
+            PrincipalUser.SetUser("clerk");
+            using (var data = new Data())
+            {
+                data.Question.First(q => q.QuestionId == 3).AnswerFromList = false;
+                data.AddToMap(new Map { map1 = 1, mapCatagoryId = 5, sheetName = "Claim", questionId = 3 });
+                data.AddToException(new Host.Models.Exception { ImportArea = "Claim", QuestionId = 3, SheetId = 5, ExceptionDescription = "Claim number changed" });
+                data.SaveChanges();
+            }
+
+            new FileHelper().ProcessFile(new FileModel { FundId = 1, Data = Seed.Read(Seed.Workbook()) });
+            var earlier = Seed.Read(Seed.Workbook());
+            earlier.Tables["Claim"].Rows[1]["ClaimNumber"] = "C-0";
+            earlier.Tables["Claim"].Rows.RemoveAt(3);
+            earlier.Tables["Claim"].Rows.RemoveAt(2);
+            HttpContext.Current.Session["PerviouseSet"] = earlier;
+            new FileHelper().ProcessFile(new FileModel { FundId = 1, Data = Seed.Read(Seed.Workbook()) });
+
+            Assert.Equal(
+                new[] { "Claim type is false", "Total paid is false", "Claim type is false", "Total paid is false", "Claim number changed" },
+                new Data().FileExceptionLog.Select(l => l.ExceptionDescription));
+        });
+
+        [Fact]
         public void ProcessFileLogsMissingHeadersEmptyRequiredCellsAndValuesThatDoNotParse() => InSite.Run(() =>
         {
             Seed.Upload();

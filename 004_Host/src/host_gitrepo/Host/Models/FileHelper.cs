@@ -292,9 +292,10 @@ namespace Host.Models
                             tstr = (from i in dc.FundAnswerSheet where i.FundId == model.FundId && i.QuestionId == question.QuestionId select i).Select(x => x).SingleOrDefault();
                         }
 		                DataSet ds = (DataSet)HttpContext.Current.Session[SessionPerviouseSet];
+		                if (ds == null) continue;
 		                DataTable dtble = ds.Tables[key];
 
-		                for (int i = 1; i < table.Rows.Count - 1; i++)
+		                for (int i = 1; i < table.Rows.Count - 1 && i < dtble.Rows.Count; i++)
 		                {
 			                string newRecord = table.Rows[i][mapItem.map1].ToString().Trim();
 
