@@ -3,7 +3,7 @@ namespace ModelAssembly
     using DevExpress.ExpressApp.Model;
     using DevExpress.ExpressApp.Validation;
     using DevExpress.Persistent.Validation;
-    // The model interface of ModelRuleObjectExists (Model.DesignedDiffs______.cs), beside IModelRuleRegularExpression and IModelRuleCriteria.
+    // The model interface of ModelRuleObjectExists (ModelRuleObjectExists.cs), beside IModelRuleRegularExpression and IModelRuleCriteria.
     [ModelAbstractClass()]
     public interface IModelRuleObjectExists : IModelRuleBase, IRuleObjectExistsProperties {
     }
