@@ -18,7 +18,7 @@ namespace Host.Models
         private const int SheetCount = 4;
         private const string SessionPerviouseSet = "PerviouseSet";
         private const string SessionHasPreviouse = "hasOld";
-        private const string FileLog = "FileLogId";
+        private const string SessionFileLogId = "FileLogId";
 
         private enum ClaimColumns
         {
@@ -80,7 +80,7 @@ namespace Host.Models
                 }
                 catch (System.Exception e)
                 {
-                    ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[FileLog]), e.Message, 1001);
+                    ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[SessionFileLogId]), e.Message, 1001);
                     success = false;
                 }
             }
@@ -113,7 +113,7 @@ namespace Host.Models
             }
             catch (System.Exception exe)
             {
-                ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[FileLog]), exe.Message, 1002); 
+                ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[SessionFileLogId]), exe.Message, 1002); 
             }
         }
 
@@ -123,49 +123,48 @@ namespace Host.Models
             switch (key)
             {
                 case "Members":
-                    if (indicators["MemberNumber"].ToString() != "MemberNumber") { ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[FileLog]), "Sheet Column [MemberNumber] in" + key + " not in file", 1003); }
+                    if (indicators["MemberNumber"].ToString() != "MemberNumber") { ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[SessionFileLogId]), "Sheet Column [MemberNumber] in" + key + " not in file", 1003); }
                 break;
                     case "Employer":
-                    if (indicators["MemberNumber"].ToString() != "MemberNumber") { ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[FileLog]), "Sheet Column [MemberNumber] in" + key + " not in file", 1003); }
+                    if (indicators["MemberNumber"].ToString() != "MemberNumber") { ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[SessionFileLogId]), "Sheet Column [MemberNumber] in" + key + " not in file", 1003); }
                     break;
                     case "Transaction":
-                    if (indicators["MemberNumber"].ToString() != "MemberNumber") { ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[FileLog]), "Sheet Column [MemberNumber] in" + key + " not in file", 1003); }
+                    if (indicators["MemberNumber"].ToString() != "MemberNumber") { ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[SessionFileLogId]), "Sheet Column [MemberNumber] in" + key + " not in file", 1003); }
                     break;
                 case "Payment":
-                    if (indicators["MemberNumber"].ToString() != "MemberNumber") { ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[FileLog]), "Sheet Column [MemberNumber] in" + key + " not in file", 1003); }
+                    if (indicators["MemberNumber"].ToString() != "MemberNumber") { ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[SessionFileLogId]), "Sheet Column [MemberNumber] in" + key + " not in file", 1003); }
                     break;
                 case "Claim":
-                    if (indicators["MemberNumber"].ToString() != "MemberNumber") { ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[FileLog]), "Sheet Column [MemberNumber] in" + key + " not in file", 1003); }
-                    if (indicators["ClaimNumber"].ToString() != "ClaimNumber") { ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[FileLog]), "Sheet Column [ClaimNumber] in" + key + " not in file", 1003); }
-                    if (indicators["ClaimType"].ToString() != "ClaimType") { ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[FileLog]), "Sheet Column [ClaimType] in" + key + " not in file", 1003); }
-                    if (indicators["DateNotified"].ToString() != "DateNotified") { ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[FileLog]), "Sheet Column [DateNotified] in" + key + " not in file", 1003); }
-                    if (indicators["ExitDate"].ToString() != "ExitDate") { ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[FileLog]), "Sheet Column [ExitDate] in" + key + " not in file", 1003); }
-                    if (indicators["ClaimPaymentStatus"].ToString() != "ClaimPaymentStatus") { ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[FileLog]), "Sheet Column [ClaimPaymentStatus] in" + key + " not in file", 1003); }
-                    if (indicators["TotalAmountPaid"].ToString() != "TotalAmountPaid") { ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[FileLog]), "Sheet Column [TotalAmountPaid] in" + key + " not in file", 1003); }
-                    if (indicators["TotalOutstandingAmount"].ToString() != "TotalOutstandingAmount") { ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[FileLog]), "Sheet Column [TotalOutstandingAmount] in" + key + " not in file", 1003); }
-                    if (indicators["LastSuccessFulPaymentDate"].ToString() != "LastSuccessFulPaymentDate") { ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[FileLog]), "Sheet Column [LastSuccessFulPaymentDate] in" + key + " not in file", 1003); }
+                    if (indicators["MemberNumber"].ToString() != "MemberNumber") { ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[SessionFileLogId]), "Sheet Column [MemberNumber] in" + key + " not in file", 1003); }
+                    if (indicators["ClaimNumber"].ToString() != "ClaimNumber") { ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[SessionFileLogId]), "Sheet Column [ClaimNumber] in" + key + " not in file", 1003); }
+                    if (indicators["ClaimType"].ToString() != "ClaimType") { ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[SessionFileLogId]), "Sheet Column [ClaimType] in" + key + " not in file", 1003); }
+                    if (indicators["DateNotified"].ToString() != "DateNotified") { ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[SessionFileLogId]), "Sheet Column [DateNotified] in" + key + " not in file", 1003); }
+                    if (indicators["ExitDate"].ToString() != "ExitDate") { ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[SessionFileLogId]), "Sheet Column [ExitDate] in" + key + " not in file", 1003); }
+                    if (indicators["ClaimPaymentStatus"].ToString() != "ClaimPaymentStatus") { ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[SessionFileLogId]), "Sheet Column [ClaimPaymentStatus] in" + key + " not in file", 1003); }
+                    if (indicators["TotalAmountPaid"].ToString() != "TotalAmountPaid") { ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[SessionFileLogId]), "Sheet Column [TotalAmountPaid] in" + key + " not in file", 1003); }
+                    if (indicators["TotalOutstandingAmount"].ToString() != "TotalOutstandingAmount") { ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[SessionFileLogId]), "Sheet Column [TotalOutstandingAmount] in" + key + " not in file", 1003); }
+                    if (indicators["LastSuccessFulPaymentDate"].ToString() != "LastSuccessFulPaymentDate") { ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[SessionFileLogId]), "Sheet Column [LastSuccessFulPaymentDate] in" + key + " not in file", 1003); }
                     //Validate rows
                     for (int i = 1; i < table.Rows.Count-1; i++)
                     { 
                         //memberNumber
-                        if ((table.Rows[i][0].ToString().Trim() == string.Empty || table.Rows[i][0].ToString() == string.Empty)) { ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[FileLog]), "Sheet Column [MemberNumber] in" + key + " has not value", 1004); }
+                        if ((table.Rows[i][0].ToString().Trim() == string.Empty || table.Rows[i][0].ToString() == string.Empty)) { ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[SessionFileLogId]), "Sheet Column [MemberNumber] in" + key + " has not value", 1004); }
                         //ClaimNumber
-                        if ((table.Rows[i][1].ToString().Trim() == string.Empty || table.Rows[i][1].ToString() == string.Empty)) { ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[FileLog]), "Sheet Column [ClaimNumber] in" + key + " has not value", 1004); }
+                        if ((table.Rows[i][1].ToString().Trim() == string.Empty || table.Rows[i][1].ToString() == string.Empty)) { ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[SessionFileLogId]), "Sheet Column [ClaimNumber] in" + key + " has not value", 1004); }
                         //ClaimType
-                        if ((table.Rows[i][2].ToString().Trim() == string.Empty || table.Rows[i][2].ToString() == string.Empty)) { ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[FileLog]), "Sheet Column [ClaimType] in" + key + " has not value", 1004); }
+                        if ((table.Rows[i][2].ToString().Trim() == string.Empty || table.Rows[i][2].ToString() == string.Empty)) { ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[SessionFileLogId]), "Sheet Column [ClaimType] in" + key + " has not value", 1004); }
                         //TotalAmountPaid
-                        if ((table.Rows[i][6].ToString().Trim() == string.Empty || table.Rows[i][6].ToString() == string.Empty)) { ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[FileLog]), "Sheet Column [TotalAmountPaid] in" + key + " has not value", 1004); }
+                        if ((table.Rows[i][6].ToString().Trim() == string.Empty || table.Rows[i][6].ToString() == string.Empty)) { ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[SessionFileLogId]), "Sheet Column [TotalAmountPaid] in" + key + " has not value", 1004); }
                         //TotalOutstandingAmount
-                        if ((table.Rows[i][7].ToString().Trim() == string.Empty || table.Rows[i][7].ToString() == string.Empty)) { ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[FileLog]), "Sheet Column [TotalOutstandingAmount] in" + key + " has not value", 1004); }
+                        if ((table.Rows[i][7].ToString().Trim() == string.Empty || table.Rows[i][7].ToString() == string.Empty)) { ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[SessionFileLogId]), "Sheet Column [TotalOutstandingAmount] in" + key + " has not value", 1004); }
                         if ((table.Rows[i][0].ToString().Trim() != string.Empty || table.Rows[i][0].ToString() != string.Empty))
                         {
                             using (Data dc = new Data())
                             {
                                 MembershipUser user = (MembershipUser)HttpContext.Current.Session["User"];
-                                int rowIndicator = i;
-                                int entity = (from m in dc.Member where m.MemberNo == table.Rows[rowIndicator][0].ToString() select m.MemberId).SingleOrDefault();
-                                DataRow row = table.Rows[rowIndicator];
-                                dc.MemberClaim.AddObject(new MemberClaim { MemberId = entity, ClaimNo = row[1].ToString(), ClaimTypeId = row[2].ToString(), NotificationDate = row[(int)ClaimColumns.DateNotified].ToString().Trim() == "" ? default(DateTime?) : Convert.ToDateTime(row[(int)ClaimColumns.DateNotified].ToString().Trim()), ExitDate = row[(int)ClaimColumns.ExitDate].ToString().Trim() == "" ? default(DateTime?) : Convert.ToDateTime(row[(int)ClaimColumns.ExitDate].ToString().Trim()), ClaimPaymentStatusId = row[(int)ClaimColumns.ClaimPaymentStatus].ToString(), TotalPaidAmount = row[(int)ClaimColumns.TotalAmountPaid].ToString().Trim() == "" ? default(decimal?) : Convert.ToDecimal(row[(int)ClaimColumns.TotalAmountPaid].ToString().Trim()), TotalOutstandingAmount = row[(int)ClaimColumns.TotalOutstandingAmount].ToString().Trim() == "" ? default(decimal?) : Convert.ToDecimal(row[(int)ClaimColumns.TotalOutstandingAmount].ToString().Trim()), LastSuccessfulPayDate = row[(int)ClaimColumns.LastSuccessFulPaymentData].ToString().Trim() == "" ? default(DateTime?) : Convert.ToDateTime(row[(int)ClaimColumns.LastSuccessFulPaymentData].ToString().Trim()),
+                                int memberId = (from m in dc.Member where m.MemberNo == table.Rows[i][0].ToString() select m.MemberId).SingleOrDefault();
+                                DataRow row = table.Rows[i];
+                                dc.MemberClaim.AddObject(new MemberClaim { MemberId = memberId, ClaimNo = row[1].ToString(), ClaimTypeId = row[2].ToString(), NotificationDate = row[(int)ClaimColumns.DateNotified].ToString().Trim() == "" ? default(DateTime?) : Convert.ToDateTime(row[(int)ClaimColumns.DateNotified].ToString().Trim()), ExitDate = row[(int)ClaimColumns.ExitDate].ToString().Trim() == "" ? default(DateTime?) : Convert.ToDateTime(row[(int)ClaimColumns.ExitDate].ToString().Trim()), ClaimPaymentStatusId = row[(int)ClaimColumns.ClaimPaymentStatus].ToString(), TotalPaidAmount = row[(int)ClaimColumns.TotalAmountPaid].ToString().Trim() == "" ? default(decimal?) : Convert.ToDecimal(row[(int)ClaimColumns.TotalAmountPaid].ToString().Trim()), TotalOutstandingAmount = row[(int)ClaimColumns.TotalOutstandingAmount].ToString().Trim() == "" ? default(decimal?) : Convert.ToDecimal(row[(int)ClaimColumns.TotalOutstandingAmount].ToString().Trim()), LastSuccessfulPayDate = row[(int)ClaimColumns.LastSuccessFulPaymentData].ToString().Trim() == "" ? default(DateTime?) : Convert.ToDateTime(row[(int)ClaimColumns.LastSuccessFulPaymentData].ToString().Trim()),
                                     EffectivePeriod = model.EffectivePeriod, Validated = true, IsValid = true,
                                     DateCreated = DateTime.Now, CreatedBy = user.Email });
                                 dc.SaveChanges();
@@ -179,13 +178,13 @@ namespace Host.Models
             //process exceptions
             try
             {
-		        var map = new List<Map>();
+		        var maps = new List<Map>();
                 using (Data dc = new Data())
                 {
-                    map = (from i in dc.Map where i.sheetName == key select i).Select(x => x).ToList();
+                    maps = (from i in dc.Map where i.sheetName == key select i).Select(x => x).ToList();
                 }
                 //validate map
-		        foreach(var mapItem in map){
+		        foreach(var mapItem in maps){
 			        //map the query
                     Question question;
                     using (Data dc = new Data())
@@ -194,10 +193,10 @@ namespace Host.Models
                     }
                     if (question.AnswerFromList)
                     {
-                        FundAnswerSheet tstr;
+                        FundAnswerSheet fundAnswer;
                         using (Data dc = new Data())
                         {
-                            tstr = (from i in dc.FundAnswerSheet where i.FundId == model.FundId && i.QuestionId == question.QuestionId select i).Select(x => x).SingleOrDefault();
+                            fundAnswer = (from i in dc.FundAnswerSheet where i.FundId == model.FundId && i.QuestionId == question.QuestionId select i).Select(x => x).SingleOrDefault();
                         }
                         for (int index = 1; index < table.Rows.Count - 1; index++)
                         {
@@ -208,76 +207,76 @@ namespace Host.Models
                                     case 1:
                                         try
                                         {
-                                            Boolean tmbr = Convert.ToBoolean(table.Rows[index][mapItem.map1].ToString().Trim());
-                                            Boolean tmbr1 = Convert.ToBoolean(tstr.AnswerValue.ToString().Trim());
-                                            if (tmbr != tmbr1)
+                                            Boolean fileValue = Convert.ToBoolean(table.Rows[index][mapItem.map1].ToString().Trim());
+                                            Boolean fundValue = Convert.ToBoolean(fundAnswer.AnswerValue.ToString().Trim());
+                                            if (fileValue != fundValue)
                                             {
-                                                ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[FileLog]), question.Question1 + " is false", mapItem.mapCatagoryId);
+                                                ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[SessionFileLogId]), question.Question1 + " is false", mapItem.mapCatagoryId);
                                             }
                                         }
                                         catch (System.Exception exe)
                                         {
-                                            ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[FileLog]), exe.Message, 99); 
+                                            ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[SessionFileLogId]), exe.Message, 99); 
                                         }
                                         break;
                                     case 2:
                                         try
                                         {
-                                            string tmbr = table.Rows[index][mapItem.map1].ToString().Trim();
-                                            string tmbr1 = tstr.AnswerValue.ToString();
-                                            if (tmbr != tmbr1)
+                                            string fileValue = table.Rows[index][mapItem.map1].ToString().Trim();
+                                            string fundValue = fundAnswer.AnswerValue.ToString();
+                                            if (fileValue != fundValue)
                                             {
-                                                ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[FileLog]), question.Question1 + " is false", mapItem.mapCatagoryId);
+                                                ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[SessionFileLogId]), question.Question1 + " is false", mapItem.mapCatagoryId);
                                             }
                                         }
                                         catch (System.Exception exe)
                                         {
-                                            ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[FileLog]), exe.Message, 99); 
+                                            ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[SessionFileLogId]), exe.Message, 99); 
                                         }
                                         break;
                                     case 3:
                                         try
                                         {
-                                            int tmbr = Convert.ToInt32(table.Rows[index][mapItem.map1].ToString().Trim());
-                                            int tmbr1 = Convert.ToInt32(tstr.AnswerValue);
-                                            if (tmbr1 != tmbr)
+                                            int fileValue = Convert.ToInt32(table.Rows[index][mapItem.map1].ToString().Trim());
+                                            int fundValue = Convert.ToInt32(fundAnswer.AnswerValue);
+                                            if (fundValue != fileValue)
                                             {
-                                                ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[FileLog]), question.Question1 + " is false", mapItem.mapCatagoryId);
+                                                ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[SessionFileLogId]), question.Question1 + " is false", mapItem.mapCatagoryId);
                                             }
                                         }
                                         catch (System.Exception exe)
                                         {
-                                            ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[FileLog]), exe.Message, 99); 
+                                            ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[SessionFileLogId]), exe.Message, 99); 
                                         }
                                         break;
                                     case 4:
                                         try
                                         {
-                                            decimal tmbr = Convert.ToDecimal(table.Rows[index][mapItem.map1].ToString().Trim());
-                                            decimal tmbr1 = Convert.ToDecimal(tstr.AnswerValue);
-                                            if (tmbr != tmbr1)
+                                            decimal fileValue = Convert.ToDecimal(table.Rows[index][mapItem.map1].ToString().Trim());
+                                            decimal fundValue = Convert.ToDecimal(fundAnswer.AnswerValue);
+                                            if (fileValue != fundValue)
                                             {
-                                                ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[FileLog]), question.Question1 + " is false", mapItem.mapCatagoryId);
+                                                ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[SessionFileLogId]), question.Question1 + " is false", mapItem.mapCatagoryId);
                                             }
                                         }
                                         catch (System.Exception exe)
                                         {
-                                            ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[FileLog]), exe.Message, 99); 
+                                            ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[SessionFileLogId]), exe.Message, 99); 
                                         }
                                         break;
                                     case 5:
                                         try
                                         {
-                                            int tmbr = table.Rows[index][mapItem.map1].ToString().Trim().Count();
-                                            int tmbr1 = Convert.ToInt32(tstr.AnswerValue);
-                                            if (tmbr != tmbr1)
+                                            int fileValue = table.Rows[index][mapItem.map1].ToString().Trim().Count();
+                                            int fundValue = Convert.ToInt32(fundAnswer.AnswerValue);
+                                            if (fileValue != fundValue)
                                             {
-                                                ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[FileLog]), question.Question1 + " is false", mapItem.mapCatagoryId);
+                                                ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[SessionFileLogId]), question.Question1 + " is false", mapItem.mapCatagoryId);
                                             }
                                         }
                                         catch (System.Exception exe)
                                         {
-                                            ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[FileLog]), exe.Message, 99); 
+                                            ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[SessionFileLogId]), exe.Message, 99); 
                                         }
                                         break;
                                 }
@@ -286,26 +285,26 @@ namespace Host.Models
                     }
                     else
                     {
-                        FundAnswerSheet tstr;
+                        FundAnswerSheet fundAnswer;
                         using (Data dc = new Data())
                         {
-                            tstr = (from i in dc.FundAnswerSheet where i.FundId == model.FundId && i.QuestionId == question.QuestionId select i).Select(x => x).SingleOrDefault();
+                            fundAnswer = (from i in dc.FundAnswerSheet where i.FundId == model.FundId && i.QuestionId == question.QuestionId select i).Select(x => x).SingleOrDefault();
                         }
-		                DataSet ds = (DataSet)HttpContext.Current.Session[SessionPerviouseSet];
-		                if (ds == null) continue;
-		                DataTable dtble = ds.Tables[key];
+		                DataSet previousSet = (DataSet)HttpContext.Current.Session[SessionPerviouseSet];
+		                if (previousSet == null) continue;
+		                DataTable previousTable = previousSet.Tables[key];
 
-		                for (int i = 1; i < table.Rows.Count - 1 && i < dtble.Rows.Count; i++)
+		                for (int i = 1; i < table.Rows.Count - 1 && i < previousTable.Rows.Count; i++)
 		                {
 			                string newRecord = table.Rows[i][mapItem.map1].ToString().Trim();
 
-			                string oldRecord = dtble.Rows[i][mapItem.map1].ToString().Trim();
+			                string oldRecord = previousTable.Rows[i][mapItem.map1].ToString().Trim();
 			                using(Data dc = new Data()) 
 			                {
 				                if (newRecord != oldRecord) 
 				                { 
-					                int logId = Convert.ToInt32(HttpContext.Current.Session[FileLog]);
-						                ExceptionHelper.CreateException(logId, (from x in dc.Exception where (x.QuestionId == (int?)question.QuestionId && x.SheetId == (int?)mapItem.mapCatagoryId) select x).Single().ExceptionDescription, 99);
+					                int logId = Convert.ToInt32(HttpContext.Current.Session[SessionFileLogId]);
+						                ExceptionHelper.CreateException(logId, (from x in dc.Exception where (x.QuestionId == question.QuestionId && x.SheetId == mapItem.mapCatagoryId) select x).Single().ExceptionDescription, 99);
 				                }
 			                }
 		                }
@@ -315,7 +314,7 @@ namespace Host.Models
             }
             catch(System.Exception e)
             {
-                ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[FileLog]), e.Message, 99); 
+                ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[SessionFileLogId]), e.Message, 99); 
             }
         }
 
@@ -330,10 +329,9 @@ namespace Host.Models
                 {
                     if (fileQuaery.Count() > 0)
                     { 
-                        var fileLog = (from i in dc.FileLog where i.FundId == fundId && i.FileName == filename select i).Select(x => x).OrderByDescending(i => i.DateCreated).Select(x => x.FileData).First();
-                        if (fileLog != null)
+                        var fileData = (from i in dc.FileLog where i.FundId == fundId && i.FileName == filename select i).Select(x => x).OrderByDescending(i => i.DateCreated).Select(x => x.FileData).First();
+                        if (fileData != null)
 		                {
-			                    byte[] fileData = fileLog; 
 			                    MemoryStream stream = new MemoryStream(fileData, 0, fileData.Length);
 			                    IExcelDataReader reader = ExcelReaderFactory.CreateOpenXmlReader(stream);
 			                    DataSet ds = reader.AsDataSet();
