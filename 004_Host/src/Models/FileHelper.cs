@@ -8,6 +8,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Data.Objects;
 using ExcelDataReader;
+using Host.Helper;
 using System.IO;
 
 
@@ -80,7 +81,7 @@ namespace Host.Models
                 }
                 catch (System.Exception e)
                 {
-                    ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[SessionFileLogId]), e.Message, 1001);
+                    ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[SessionFileLogId]), e.Message, (int)ErrorHelper.ErrorTokin.FileSaveError);
                     success = false;
                 }
             }
@@ -113,7 +114,7 @@ namespace Host.Models
             }
             catch (System.Exception exe)
             {
-                ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[SessionFileLogId]), exe.Message, 1002); 
+                ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[SessionFileLogId]), exe.Message, (int)ErrorHelper.ErrorTokin.FileProcessError); 
             }
         }
 
@@ -123,48 +124,48 @@ namespace Host.Models
             switch (key)
             {
                 case "Members":
-                    if (indicators["MemberNumber"].ToString() != "MemberNumber") { ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[SessionFileLogId]), "Sheet Column [MemberNumber] in" + key + " not in file", 1003); }
+                    if (indicators["MemberNumber"].ToString() != "MemberNumber") { ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[SessionFileLogId]), "Sheet Column [MemberNumber] in" + key + " not in file", (int)ErrorHelper.ErrorTokin.FileStructureError); }
                 break;
                     case "Employer":
-                    if (indicators["MemberNumber"].ToString() != "MemberNumber") { ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[SessionFileLogId]), "Sheet Column [MemberNumber] in" + key + " not in file", 1003); }
+                    if (indicators["MemberNumber"].ToString() != "MemberNumber") { ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[SessionFileLogId]), "Sheet Column [MemberNumber] in" + key + " not in file", (int)ErrorHelper.ErrorTokin.FileStructureError); }
                     break;
                     case "Transaction":
-                    if (indicators["MemberNumber"].ToString() != "MemberNumber") { ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[SessionFileLogId]), "Sheet Column [MemberNumber] in" + key + " not in file", 1003); }
+                    if (indicators["MemberNumber"].ToString() != "MemberNumber") { ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[SessionFileLogId]), "Sheet Column [MemberNumber] in" + key + " not in file", (int)ErrorHelper.ErrorTokin.FileStructureError); }
                     break;
                 case "Payment":
-                    if (indicators["MemberNumber"].ToString() != "MemberNumber") { ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[SessionFileLogId]), "Sheet Column [MemberNumber] in" + key + " not in file", 1003); }
+                    if (indicators["MemberNumber"].ToString() != "MemberNumber") { ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[SessionFileLogId]), "Sheet Column [MemberNumber] in" + key + " not in file", (int)ErrorHelper.ErrorTokin.FileStructureError); }
                     break;
                 case "Claim":
-                    if (indicators["MemberNumber"].ToString() != "MemberNumber") { ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[SessionFileLogId]), "Sheet Column [MemberNumber] in" + key + " not in file", 1003); }
-                    if (indicators["ClaimNumber"].ToString() != "ClaimNumber") { ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[SessionFileLogId]), "Sheet Column [ClaimNumber] in" + key + " not in file", 1003); }
-                    if (indicators["ClaimType"].ToString() != "ClaimType") { ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[SessionFileLogId]), "Sheet Column [ClaimType] in" + key + " not in file", 1003); }
-                    if (indicators["DateNotified"].ToString() != "DateNotified") { ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[SessionFileLogId]), "Sheet Column [DateNotified] in" + key + " not in file", 1003); }
-                    if (indicators["ExitDate"].ToString() != "ExitDate") { ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[SessionFileLogId]), "Sheet Column [ExitDate] in" + key + " not in file", 1003); }
-                    if (indicators["ClaimPaymentStatus"].ToString() != "ClaimPaymentStatus") { ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[SessionFileLogId]), "Sheet Column [ClaimPaymentStatus] in" + key + " not in file", 1003); }
-                    if (indicators["TotalAmountPaid"].ToString() != "TotalAmountPaid") { ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[SessionFileLogId]), "Sheet Column [TotalAmountPaid] in" + key + " not in file", 1003); }
-                    if (indicators["TotalOutstandingAmount"].ToString() != "TotalOutstandingAmount") { ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[SessionFileLogId]), "Sheet Column [TotalOutstandingAmount] in" + key + " not in file", 1003); }
-                    if (indicators["LastSuccessFulPaymentDate"].ToString() != "LastSuccessFulPaymentDate") { ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[SessionFileLogId]), "Sheet Column [LastSuccessFulPaymentDate] in" + key + " not in file", 1003); }
+                    if (indicators["MemberNumber"].ToString() != "MemberNumber") { ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[SessionFileLogId]), "Sheet Column [MemberNumber] in" + key + " not in file", (int)ErrorHelper.ErrorTokin.FileStructureError); }
+                    if (indicators["ClaimNumber"].ToString() != "ClaimNumber") { ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[SessionFileLogId]), "Sheet Column [ClaimNumber] in" + key + " not in file", (int)ErrorHelper.ErrorTokin.FileStructureError); }
+                    if (indicators["ClaimType"].ToString() != "ClaimType") { ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[SessionFileLogId]), "Sheet Column [ClaimType] in" + key + " not in file", (int)ErrorHelper.ErrorTokin.FileStructureError); }
+                    if (indicators["DateNotified"].ToString() != "DateNotified") { ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[SessionFileLogId]), "Sheet Column [DateNotified] in" + key + " not in file", (int)ErrorHelper.ErrorTokin.FileStructureError); }
+                    if (indicators["ExitDate"].ToString() != "ExitDate") { ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[SessionFileLogId]), "Sheet Column [ExitDate] in" + key + " not in file", (int)ErrorHelper.ErrorTokin.FileStructureError); }
+                    if (indicators["ClaimPaymentStatus"].ToString() != "ClaimPaymentStatus") { ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[SessionFileLogId]), "Sheet Column [ClaimPaymentStatus] in" + key + " not in file", (int)ErrorHelper.ErrorTokin.FileStructureError); }
+                    if (indicators["TotalAmountPaid"].ToString() != "TotalAmountPaid") { ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[SessionFileLogId]), "Sheet Column [TotalAmountPaid] in" + key + " not in file", (int)ErrorHelper.ErrorTokin.FileStructureError); }
+                    if (indicators["TotalOutstandingAmount"].ToString() != "TotalOutstandingAmount") { ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[SessionFileLogId]), "Sheet Column [TotalOutstandingAmount] in" + key + " not in file", (int)ErrorHelper.ErrorTokin.FileStructureError); }
+                    if (indicators["LastSuccessFulPaymentDate"].ToString() != "LastSuccessFulPaymentDate") { ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[SessionFileLogId]), "Sheet Column [LastSuccessFulPaymentDate] in" + key + " not in file", (int)ErrorHelper.ErrorTokin.FileStructureError); }
                     //Validate rows
                     for (int i = 1; i < table.Rows.Count-1; i++)
                     { 
                         //memberNumber
-                        if ((table.Rows[i][0].ToString().Trim() == string.Empty || table.Rows[i][0].ToString() == string.Empty)) { ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[SessionFileLogId]), "Sheet Column [MemberNumber] in" + key + " has not value", 1004); }
+                        if ((table.Rows[i][(int)ClaimColumns.MemberNumber].ToString().Trim() == string.Empty || table.Rows[i][(int)ClaimColumns.MemberNumber].ToString() == string.Empty)) { ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[SessionFileLogId]), "Sheet Column [MemberNumber] in" + key + " has not value", (int)ErrorHelper.ErrorTokin.NoValueError); }
                         //ClaimNumber
-                        if ((table.Rows[i][1].ToString().Trim() == string.Empty || table.Rows[i][1].ToString() == string.Empty)) { ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[SessionFileLogId]), "Sheet Column [ClaimNumber] in" + key + " has not value", 1004); }
+                        if ((table.Rows[i][(int)ClaimColumns.ClaimNumber].ToString().Trim() == string.Empty || table.Rows[i][(int)ClaimColumns.ClaimNumber].ToString() == string.Empty)) { ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[SessionFileLogId]), "Sheet Column [ClaimNumber] in" + key + " has not value", (int)ErrorHelper.ErrorTokin.NoValueError); }
                         //ClaimType
-                        if ((table.Rows[i][2].ToString().Trim() == string.Empty || table.Rows[i][2].ToString() == string.Empty)) { ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[SessionFileLogId]), "Sheet Column [ClaimType] in" + key + " has not value", 1004); }
+                        if ((table.Rows[i][(int)ClaimColumns.ClaimType].ToString().Trim() == string.Empty || table.Rows[i][(int)ClaimColumns.ClaimType].ToString() == string.Empty)) { ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[SessionFileLogId]), "Sheet Column [ClaimType] in" + key + " has not value", (int)ErrorHelper.ErrorTokin.NoValueError); }
                         //TotalAmountPaid
-                        if ((table.Rows[i][6].ToString().Trim() == string.Empty || table.Rows[i][6].ToString() == string.Empty)) { ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[SessionFileLogId]), "Sheet Column [TotalAmountPaid] in" + key + " has not value", 1004); }
+                        if ((table.Rows[i][(int)ClaimColumns.TotalAmountPaid].ToString().Trim() == string.Empty || table.Rows[i][(int)ClaimColumns.TotalAmountPaid].ToString() == string.Empty)) { ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[SessionFileLogId]), "Sheet Column [TotalAmountPaid] in" + key + " has not value", (int)ErrorHelper.ErrorTokin.NoValueError); }
                         //TotalOutstandingAmount
-                        if ((table.Rows[i][7].ToString().Trim() == string.Empty || table.Rows[i][7].ToString() == string.Empty)) { ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[SessionFileLogId]), "Sheet Column [TotalOutstandingAmount] in" + key + " has not value", 1004); }
-                        if ((table.Rows[i][0].ToString().Trim() != string.Empty || table.Rows[i][0].ToString() != string.Empty))
+                        if ((table.Rows[i][(int)ClaimColumns.TotalOutstandingAmount].ToString().Trim() == string.Empty || table.Rows[i][(int)ClaimColumns.TotalOutstandingAmount].ToString() == string.Empty)) { ExceptionHelper.CreateException(Convert.ToInt32(HttpContext.Current.Session[SessionFileLogId]), "Sheet Column [TotalOutstandingAmount] in" + key + " has not value", (int)ErrorHelper.ErrorTokin.NoValueError); }
+                        if ((table.Rows[i][(int)ClaimColumns.MemberNumber].ToString().Trim() != string.Empty || table.Rows[i][(int)ClaimColumns.MemberNumber].ToString() != string.Empty))
                         {
                             using (Data dc = new Data())
                             {
                                 MembershipUser user = (MembershipUser)HttpContext.Current.Session["User"];
-                                int memberId = (from m in dc.Member where m.MemberNo == table.Rows[i][0].ToString() select m.MemberId).SingleOrDefault();
+                                int memberId = (from m in dc.Member where m.MemberNo == table.Rows[i][(int)ClaimColumns.MemberNumber].ToString() select m.MemberId).SingleOrDefault();
                                 DataRow row = table.Rows[i];
-                                dc.MemberClaim.AddObject(new MemberClaim { MemberId = memberId, ClaimNo = row[1].ToString(), ClaimTypeId = row[2].ToString(), NotificationDate = row[(int)ClaimColumns.DateNotified].ToString().Trim() == "" ? default(DateTime?) : Convert.ToDateTime(row[(int)ClaimColumns.DateNotified].ToString().Trim()), ExitDate = row[(int)ClaimColumns.ExitDate].ToString().Trim() == "" ? default(DateTime?) : Convert.ToDateTime(row[(int)ClaimColumns.ExitDate].ToString().Trim()), ClaimPaymentStatusId = row[(int)ClaimColumns.ClaimPaymentStatus].ToString(), TotalPaidAmount = row[(int)ClaimColumns.TotalAmountPaid].ToString().Trim() == "" ? default(decimal?) : Convert.ToDecimal(row[(int)ClaimColumns.TotalAmountPaid].ToString().Trim()), TotalOutstandingAmount = row[(int)ClaimColumns.TotalOutstandingAmount].ToString().Trim() == "" ? default(decimal?) : Convert.ToDecimal(row[(int)ClaimColumns.TotalOutstandingAmount].ToString().Trim()), LastSuccessfulPayDate = row[(int)ClaimColumns.LastSuccessFulPaymentData].ToString().Trim() == "" ? default(DateTime?) : Convert.ToDateTime(row[(int)ClaimColumns.LastSuccessFulPaymentData].ToString().Trim()),
+                                dc.MemberClaim.AddObject(new MemberClaim { MemberId = memberId, ClaimNo = row[(int)ClaimColumns.ClaimNumber].ToString(), ClaimTypeId = row[(int)ClaimColumns.ClaimType].ToString(), NotificationDate = row[(int)ClaimColumns.DateNotified].ToString().Trim() == "" ? default(DateTime?) : Convert.ToDateTime(row[(int)ClaimColumns.DateNotified].ToString().Trim()), ExitDate = row[(int)ClaimColumns.ExitDate].ToString().Trim() == "" ? default(DateTime?) : Convert.ToDateTime(row[(int)ClaimColumns.ExitDate].ToString().Trim()), ClaimPaymentStatusId = row[(int)ClaimColumns.ClaimPaymentStatus].ToString(), TotalPaidAmount = row[(int)ClaimColumns.TotalAmountPaid].ToString().Trim() == "" ? default(decimal?) : Convert.ToDecimal(row[(int)ClaimColumns.TotalAmountPaid].ToString().Trim()), TotalOutstandingAmount = row[(int)ClaimColumns.TotalOutstandingAmount].ToString().Trim() == "" ? default(decimal?) : Convert.ToDecimal(row[(int)ClaimColumns.TotalOutstandingAmount].ToString().Trim()), LastSuccessfulPayDate = row[(int)ClaimColumns.LastSuccessFulPaymentData].ToString().Trim() == "" ? default(DateTime?) : Convert.ToDateTime(row[(int)ClaimColumns.LastSuccessFulPaymentData].ToString().Trim()),
                                     EffectivePeriod = model.EffectivePeriod, Validated = true, IsValid = true,
                                     DateCreated = DateTime.Now, CreatedBy = user.Email });
                                 dc.SaveChanges();
