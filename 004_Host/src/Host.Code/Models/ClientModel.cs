@@ -28,7 +28,7 @@ namespace Host.Models {
         public ClientModel GetData (int startPage, int pageSize) {
             List<Client> clients;
             List<Client> cList = new List<Client>();
-            ClientModel clientList;
+            ClientModel page;
             using (var data = new Data()) {
                 clients = data.Client.OrderBy (i => i.ClientName).Skip (startPage * pageSize).Take (pageSize).ToList ();
                 foreach (var c in clients) {
@@ -44,14 +44,14 @@ namespace Host.Models {
                     cList.Add (client);
                 }
                 
-                clientList = new ClientModel {
+                page = new ClientModel {
                     Clients = cList,
                     PageSize = pageSize,
                     PageNumber = startPage,
                     TotalRecords = data.Client.ToList ().Count
                 };
             }
-            return clientList;
+            return page;
         }
         
         [DisplayName("Client Name")]

@@ -44,11 +44,11 @@ namespace Host.Models
             get
             {
                 var webEntities = new Data();
-                var questions = (from p in webEntities.AnswerDataType.Select(x=> x)  select p);
+                var dataTypes = (from p in webEntities.AnswerDataType.Select(x=> x)  select p);
 
                 var answerTypes = new List<AnswerDataType>();
 
-                foreach (var item in questions)
+                foreach (var item in dataTypes)
                 {
                     switch (item.AnswerDataTypeDescription)
                     {

@@ -29,13 +29,13 @@ namespace Host.Models
         }
 
 
-        public void CreateMapForCategory(Host.Models.QuestionGroup questionCategory)
+        public void CreateMapForCategory(Host.Models.QuestionGroup questionGroup)
         {
             try
             {
                 using (var dataContext = new Data())
                 {
-                    dataContext.QuestionGroup.AddObject(questionCategory);
+                    dataContext.QuestionGroup.AddObject(questionGroup);
                     dataContext.SaveChanges();
                 }
             }

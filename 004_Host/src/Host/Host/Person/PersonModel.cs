@@ -26,7 +26,7 @@ namespace Host.Models
         private bool _notify;
         private bool _isUser;
         private int _failedPwdAttmptCnt;
-        private bool _hackerDetect;
+        private bool _isLockedOut;
         private DateTime _dateCreated;
         private string _createdBy;
         private DateTime _dateModified;
@@ -169,8 +169,8 @@ namespace Host.Models
         [Display(Name = "Is locked out")]
         public bool IsLockedOut
         {
-            get { return _hackerDetect; }
-            set { _hackerDetect = value; }
+            get { return _isLockedOut; }
+            set { _isLockedOut = value; }
         }
         [Display(Name = "Date Created")]
         [DataType(DataType.DateTime)]
