@@ -5,8 +5,7 @@ namespace DotNetNuke.Modules.dnnGlimpse.Components {
     public class DotNetNukeSecurityPolicy : IRuntimePolicy {
         public RuntimePolicy Execute(IRuntimePolicyContext policyContext) {
             var currentUser = UserController.GetCurrentUserInfo();
-            var result = currentUser.IsSuperUser ? RuntimePolicy.On : RuntimePolicy.Off;
-            return result;
+            return currentUser.IsSuperUser ? RuntimePolicy.On : RuntimePolicy.Off;
         }
 
         public RuntimeEvent ExecuteOn {

@@ -466,13 +466,9 @@ namespace Host.Models
 
         public string GetDataType(int dataTypeId)
         {
-            String dataType;
-
             var db = new Data();
 
-            dataType = db.AnswerDataType.Where(x => x.AnswerDataTypeId == dataTypeId).Select(i => i.AnswerDataTypeDescription).FirstOrDefault();
-
-            return dataType;
+            return db.AnswerDataType.Where(x => x.AnswerDataTypeId == dataTypeId).Select(i => i.AnswerDataTypeDescription).FirstOrDefault();
         }
 
         public List<Question> GetQuestions(int questionGroupId)

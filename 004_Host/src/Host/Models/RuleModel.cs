@@ -128,8 +128,7 @@ namespace Host.Models
             var totalRecords = data.Count();
             var questions = data.Skip(startPage * pageSize).Take(pageSize).AsEnumerable();
 
-            var returnData = new RuleModel { PageSize = pageSize, PageNumber = startPage, Questions = questions, TotalRecords = totalRecords };
-            return returnData;
+            return new RuleModel { PageSize = pageSize, PageNumber = startPage, Questions = questions, TotalRecords = totalRecords };
         }
     }
 

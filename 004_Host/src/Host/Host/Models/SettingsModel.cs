@@ -10,7 +10,7 @@ namespace Host.Models
             get
             {
                 return System.Web.Configuration.WebConfigurationManager.AppSettings["Sheets"].Split
-                    (System.Convert.ToChar("|"));
+                    ('|');
             }
         }
 
