@@ -10,17 +10,17 @@ namespace Ascent.JXC.Tests {
 
         [Fact]
         public void LineTotalIsUnitPriceTimesQtyAndFollowsEitherChange() {
-            var purchase = new 采购明细(session) { UnitPrice = 2.5m, Qty = 4 };
-            Assert.Equal(10m, purchase.TotalAmount);
-            purchase.Qty = 6;
-            Assert.Equal(15m, purchase.TotalAmount);
+            var purchaseLine = new 采购明细(session) { UnitPrice = 2.5m, Qty = 4 };
+            Assert.Equal(10m, purchaseLine.TotalAmount);
+            purchaseLine.Qty = 6;
+            Assert.Equal(15m, purchaseLine.TotalAmount);
 
-            var sale = new 销售明细(session) { Qty = 3, UnitPrice = 1.5m };
-            Assert.Equal(4.5m, sale.TotalAmount);
-            sale.UnitPrice = 2m;
-            Assert.Equal(6m, sale.TotalAmount);
-            Assert.NotEqual(Guid.Empty, sale.Oid);
-            Assert.NotEqual(purchase.Oid, sale.Oid);
+            var saleLine = new 销售明细(session) { Qty = 3, UnitPrice = 1.5m };
+            Assert.Equal(4.5m, saleLine.TotalAmount);
+            saleLine.UnitPrice = 2m;
+            Assert.Equal(6m, saleLine.TotalAmount);
+            Assert.NotEqual(Guid.Empty, saleLine.Oid);
+            Assert.NotEqual(purchaseLine.Oid, saleLine.Oid);
         }
 
         [Fact]
@@ -73,18 +73,18 @@ namespace Ascent.JXC.Tests {
 
         [Fact]
         public void SupplierCategoryIsLinkedToProductCategoriesOnBothSides() {
-            var suppliers = new 供应商分类(session);
+            var supplierCategory = new 供应商分类(session);
             var tools = new 产品分类(session);
-            suppliers.Nodes.Add(tools);
+            supplierCategory.Nodes.Add(tools);
 
-            Assert.Equal(new IProductCategory[] { tools }, suppliers.Nodes);
-            Assert.Equal(new ISupplierCategory[] { suppliers }, tools.Implicit_ISupplierCategory_Nodes_List);
-            var link = Assert.Single(suppliers.ISupplierCategory_Nodes_Nodes__Links);
+            Assert.Equal(new IProductCategory[] { tools }, supplierCategory.Nodes);
+            Assert.Equal(new ISupplierCategory[] { supplierCategory }, tools.Implicit_ISupplierCategory_Nodes_List);
+            var link = Assert.Single(supplierCategory.ISupplierCategory_Nodes_Nodes__Links);
             Assert.Same(tools, link.LeftObject);
-            Assert.Same(suppliers, link.RightObject);
+            Assert.Same(supplierCategory, link.RightObject);
 
-            tools.Implicit_ISupplierCategory_Nodes_List.Remove(suppliers);
-            Assert.Empty(suppliers.Nodes);
+            tools.Implicit_ISupplierCategory_Nodes_List.Remove(supplierCategory);
+            Assert.Empty(supplierCategory.Nodes);
         }
     }
 }
