@@ -476,7 +476,6 @@ namespace Host.Models
             var db = new Data();
 
             List<Question> questions = (from i in db.Question.Where(q => q.QuestionGroupId == questionGroupId).AsEnumerable()
-                                where i.QuestionGroupId == questionGroupId
                                 select new Question
                                 {
                                     QuestionId = i.QuestionId,
