@@ -5,22 +5,22 @@ namespace Host.Models
 {
     public class ValidateQA
     {
-        public bool ValidateAnswer(int questionId, string questionType, string exceptedAnswer, string currentValue, int importTypeId)
+        public bool ValidateAnswer(int questionId, string questionType, string expectedAnswer, string currentValue, int importTypeId)
         {
             bool result = false;
 
             var question = new Data().Question.Where(i => i.QuestionId == questionId).Select(x => x.Question1).FirstOrDefault();
-            string message = question + " -Answer is incorrect - current value: " + currentValue + " - expected : " + exceptedAnswer;
+            string message = question + " -Answer is incorrect - current value: " + currentValue + " - expected : " + expectedAnswer;
 
             try
             {
                 switch (questionType)
                 {
                     case "Boolean":
-                        Boolean excepedBoolean = Convert.ToBoolean(exceptedAnswer);
-                        Boolean currenBoolean = Convert.ToBoolean(currentValue);
+                        Boolean expectedBoolean = Convert.ToBoolean(expectedAnswer);
+                        Boolean currentBoolean = Convert.ToBoolean(currentValue);
 
-                        if (excepedBoolean == currenBoolean)
+                        if (expectedBoolean == currentBoolean)
                         {
                             result = true;
                         }
@@ -30,7 +30,7 @@ namespace Host.Models
                         }
                         break;
                     case "String":
-                        if (exceptedAnswer == currentValue)
+                        if (expectedAnswer == currentValue)
                         {
                             result = true;
                         }
@@ -40,10 +40,10 @@ namespace Host.Models
                         }
                         break;
                     case "Integer":
-                        int exceptedVal = Convert.ToInt32(exceptedAnswer);
+                        int expectedVal = Convert.ToInt32(expectedAnswer);
                         int currentVal = Convert.ToInt32(currentValue);
 
-                        if (exceptedVal == currentVal)
+                        if (expectedVal == currentVal)
                         {
                             result = true;
                         }
@@ -53,10 +53,10 @@ namespace Host.Models
                         }
                         break;
                     case "Numeric":
-                        decimal exceptedVal2 = Convert.ToDecimal(exceptedAnswer);
+                        decimal expectedVal2 = Convert.ToDecimal(expectedAnswer);
                         decimal currentVal2 = Convert.ToDecimal(currentValue);
 
-                        if (exceptedVal2 == currentVal2)
+                        if (expectedVal2 == currentVal2)
                         {
                             result = true;
                         }
